@@ -1,0 +1,11 @@
+// Stands in for the Unity engine: only the members that src/ uses.
+namespace UnityEngine {
+    public class MonoBehaviour {
+    }
+
+    public static class Debug {
+        public static void Log(object message) {
+            System.Console.WriteLine(message);
+        }
+    }
+}
